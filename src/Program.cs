@@ -13,8 +13,8 @@ namespace 연차_관리
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // Runs Form1 on this STA thread; the application ends when that form closes.
-            Application.Run(new Form1());
+            // Runs Form_Main on this STA thread; the application ends when that form closes.
+            Application.Run(new Form_Main());
         }
     }
 }
