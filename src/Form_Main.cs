@@ -108,23 +108,21 @@ namespace 연차_관리
         {
             if (대상 == "직원관리")
             {
-                DBView_채우기(DBView_직원관리, "사원번호", typeof(C_직원).GetProperties().Select(x => x.Name),
-                    직원.ToDictionary(x => x.Key, x => JObject.FromObject(x.Value)));
+                DBView_채우기(DBView_직원관리, "사원번호", typeof(C_직원).GetProperties().Select(x => x.Name), 직원);
             }
             else if (대상 == "연차내역")
             {
-                DBView_채우기(DBView_연차내역, "신청서번호", typeof(C_연차내역).GetProperties().Select(x => x.Name),
-                    연차내역.ToDictionary(x => x.Key, x => JObject.FromObject(x.Value)));
+                DBView_채우기(DBView_연차내역, "신청서번호", typeof(C_연차내역).GetProperties().Select(x => x.Name), 연차내역);
                 데이터_필터(DBView_연차내역);
             }
             else if (대상 == "공제내역")
             {
-                DBView_채우기(DBView_공제내역, "번호", new[] { "날짜" }, 공제내역.ToDictionary(x => x.Key, x => JObject.FromObject(x.Value)));
+                DBView_채우기(DBView_공제내역, "번호", new[] { "날짜" }, 공제내역);
                 데이터_필터(DBView_공제내역);
             }
             else if (대상 == "연차수당내역")
             {
-                DBView_채우기(DBView_연차수당_내역, "번호", new[] { "날짜" }, 연차수당내역.ToDictionary(x => x.Key, x => JObject.FromObject(x.Value)));
+                DBView_채우기(DBView_연차수당_내역, "번호", new[] { "날짜" }, 연차수당내역);
                 데이터_필터(DBView_연차수당_내역);
             }
         }
@@ -133,20 +131,21 @@ namespace 연차_관리
         /// One row per record with its key first, then a column per field. A field that no column
         /// has yet gets one.
         /// </summary>
-        private void DBView_채우기(DataGridView dgv, string 키_이름, IEnumerable<string> 항목_이름, Dictionary<string, JObject> 데이터)
+        private void DBView_채우기<T>(DataGridView dgv, string 키_이름, IEnumerable<string> 항목_이름, Dictionary<string, T> 데이터)
         {
+            var 기록 = 데이터.ToDictionary(x => x.Key, x => JObject.FromObject(x.Value));
             dgv.Rows.Clear();
 
-            foreach (string 이름 in new[] { 키_이름 }.Concat(항목_이름).Concat(데이터.Values.SelectMany(x => x.Properties().Select(p => p.Name))))
+            foreach (string 이름 in new[] { 키_이름 }.Concat(항목_이름).Concat(기록.Values.SelectMany(x => x.Properties().Select(p => p.Name))))
             {
                 if (!dgv.Columns.Contains(이름)) dgv.Columns.Add(이름, 이름);
             }
 
-            foreach (var 기록 in 데이터)
+            foreach (var 항목 in 기록)
             {
                 DataGridViewRow row = dgv.Rows[dgv.Rows.Add()];
-                row.Cells[키_이름].Value = 기록.Key;
-                foreach (JProperty 필드 in 기록.Value.Properties())
+                row.Cells[키_이름].Value = 항목.Key;
+                foreach (JProperty 필드 in 항목.Value.Properties())
                 {
                     row.Cells[필드.Name].Value = (string)필드.Value;
                 }
@@ -177,8 +176,6 @@ namespace 연차_관리
                 종료일 = 공제내역_종료일;
             }
 
-            // A row that holds the current cell cannot be hidden.
-            dgv.CurrentCell = null;
             foreach (DataGridViewRow row in dgv.Rows)
             {
                 DateTime 행_시작일 = DateTime.ParseExact(row.Cells[시작_열].Value.ToString(), "yyyy-MM-dd", null);

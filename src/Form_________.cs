@@ -62,9 +62,9 @@ namespace 연차_관리
 
                         using (Stream resourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
                         {
-                            // OpenWrite does not truncate, so overwriting a larger existing file
-                            // leaves its old trailing bytes.
-                            using (Stream fileStream = File.OpenWrite(saveFileDialog.FileName))
+                            // Create truncates an existing file, so no old trailing bytes stay
+                            // behind the template.
+                            using (Stream fileStream = File.Create(saveFileDialog.FileName))
                             {
                                 // With a null resource stream nothing is copied and an empty file
                                 // is left with no warning.

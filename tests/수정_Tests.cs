@@ -102,7 +102,7 @@ namespace 연차_관리.Tests
                 선택(필드<DataGridView>(main, "DBView_직원관리"), "1001", "1002");
                 var 예약 = 순서((f => f is Form_직원_수정, f =>
                 {
-                    필드<Custom_Checkbox>(f, "Chk_직급").Checked = true;
+                    클릭(f, "Chk_직급");
                     필드<ComboBox>(f, "CB_직급").SelectedItem = "과장";
                     필드<ComboBox>(f, "CB_부서").SelectedIndex = -1;
                     필드<TextBox>(f, "TB_비고").Text = "바꾸지 않음";

@@ -63,11 +63,14 @@ namespace 연차_관리.Tests
         {
             데이터();
             string 경로 = 새_경로();
+            // A larger file in its place must not leave bytes behind the template.
+            File.WriteAllBytes(경로, new byte[100000]);
             using (Form_Main main = 시작())
             {
                 var 예약 = 순서(
                     (f => f is Form_직원_일괄_추가, f => { 클릭(f, "Button_양식_다운로드"); f.Close(); }),
-                    (파일_창, f => 파일_선택(f, 경로)));
+                    (파일_창, f => 파일_선택(f, 경로)),
+                    (메시지, f => 누르기(f, DialogResult.OK)));
                 클릭(main, "Button_직원_일괄_추가");
                 예약.확인();
             }
