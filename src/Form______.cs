@@ -231,7 +231,7 @@ namespace 연차_관리
                     MessageBox.Show("이름을 입력해주세요.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                if (DTP_퇴사일.Value < DTP_입사일.Value)
+                if (CB_재직.SelectedItem.ToString() != "재직" && DTP_퇴사일.Value < DTP_입사일.Value)
                 {
                     MessageBox.Show("퇴사일은 입사일보다 빠를 수 없습니다.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

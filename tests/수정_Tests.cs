@@ -61,10 +61,8 @@ namespace 연차_관리.Tests
             }
         }
 
-        [Theory]
-        [InlineData("", 2020, "이름을 입력해주세요.")]
-        [InlineData("홍길동", 2019, "퇴사일은 입사일보다 빠를 수 없습니다.")]
-        public void 직원_수정이_잘못되면_경고하고_저장하지_않는다(string 이름, int 퇴사_연도, string 경고)
+        [Fact]
+        public void 직원_이름이_비면_경고하고_저장하지_않는다()
         {
             데이터(직원_둘());
             using (Form_Main main = 시작())
@@ -74,9 +72,7 @@ namespace 연차_관리.Tests
                 var 예약 = 순서(
                     (f => f is Form_직원_수정, f =>
                     {
-                        필드<TextBox>(f, "TB_이름").Text = 이름;
-                        필드<ComboBox>(f, "CB_재직").SelectedItem = "퇴사";
-                        필드<DateTimePicker>(f, "DTP_퇴사일").Value = new DateTime(퇴사_연도, 1, 1);
+                        필드<TextBox>(f, "TB_이름").Text = "";
                         클릭(f, "Button_저장하기");
                         f.Close();
                     }),
@@ -84,8 +80,48 @@ namespace 연차_관리.Tests
                 클릭(main, "Button_직원_수정");
                 예약.확인();
 
-                Assert.Equal(경고, 내용);
+                Assert.Equal("이름을 입력해주세요.", 내용);
                 Assert.Equal(Json(직원_둘()), Json(읽기<Dictionary<string, C_직원>>("직원")));
+            }
+        }
+
+        [Fact]
+        public void 재직_직원은_입사일이_오늘_뒤여도_저장되고_퇴사일이_입사일보다_빠르면_거부된다()
+        {
+            데이터(직원_둘());
+            using (Form_Main main = 시작())
+            {
+                var 목록 = 필드<DataGridView>(main, "DBView_직원관리");
+                string 입사일 = DateTime.Today.AddYears(1).ToString("yyyy-MM-dd");
+                선택(목록, "1001");
+                var 예약 = 순서((f => f is Form_직원_수정, f =>
+                {
+                    필드<DateTimePicker>(f, "DTP_입사일").Value = DateTime.Today.AddYears(1);
+                    클릭(f, "Button_저장하기");
+                }));
+                클릭(main, "Button_직원_수정");
+                예약.확인();
+
+                C_직원 저장 = 읽기<Dictionary<string, C_직원>>("직원")["1001"];
+                Assert.Equal((입사일, "재직", ""), (저장.입사일, 저장.재직, 저장.퇴사일));
+                Assert.Equal(입사일, 목록.Rows[0].Cells["입사일"].Value);
+
+                string 내용 = null;
+                선택(목록, "1001");
+                예약 = 순서(
+                    (f => f is Form_직원_수정, f =>
+                    {
+                        필드<ComboBox>(f, "CB_재직").SelectedItem = "퇴사";
+                        필드<DateTimePicker>(f, "DTP_퇴사일").Value = DateTime.Today;
+                        클릭(f, "Button_저장하기");
+                        f.Close();
+                    }),
+                    (메시지, f => { 내용 = 메시지_내용(f); 누르기(f, DialogResult.OK); }));
+                클릭(main, "Button_직원_수정");
+                예약.확인();
+
+                Assert.Equal("퇴사일은 입사일보다 빠를 수 없습니다.", 내용);
+                Assert.Equal("재직", 읽기<Dictionary<string, C_직원>>("직원")["1001"].재직);
             }
         }
 
