@@ -61,24 +61,28 @@ namespace 연차_관리.Tests
             }
         }
 
+        /// <summary>
+        /// Opens 직원 수정 for the selected row, enters the values and saves; returns the warning shown.
+        /// </summary>
+        private static string 직원_수정_경고(Form_Main main, Action<Form> 입력)
+        {
+            string 내용 = null;
+            var 예약 = 순서(
+                (f => f is Form_직원_수정, f => { 입력(f); 클릭(f, "Button_저장하기"); f.Close(); }),
+                (메시지, f => { 내용 = 메시지_내용(f); 누르기(f, DialogResult.OK); }));
+            클릭(main, "Button_직원_수정");
+            예약.확인();
+            return 내용;
+        }
+
         [Fact]
         public void 직원_이름이_비면_경고하고_저장하지_않는다()
         {
             데이터(직원_둘());
             using (Form_Main main = 시작())
             {
-                string 내용 = null;
                 선택(필드<DataGridView>(main, "DBView_직원관리"), "1001");
-                var 예약 = 순서(
-                    (f => f is Form_직원_수정, f =>
-                    {
-                        필드<TextBox>(f, "TB_이름").Text = "";
-                        클릭(f, "Button_저장하기");
-                        f.Close();
-                    }),
-                    (메시지, f => { 내용 = 메시지_내용(f); 누르기(f, DialogResult.OK); }));
-                클릭(main, "Button_직원_수정");
-                예약.확인();
+                string 내용 = 직원_수정_경고(main, f => 필드<TextBox>(f, "TB_이름").Text = "");
 
                 Assert.Equal("이름을 입력해주세요.", 내용);
                 Assert.Equal(Json(직원_둘()), Json(읽기<Dictionary<string, C_직원>>("직원")));
@@ -106,19 +110,12 @@ namespace 연차_관리.Tests
                 Assert.Equal((입사일, "재직", ""), (저장.입사일, 저장.재직, 저장.퇴사일));
                 Assert.Equal(입사일, 목록.Rows[0].Cells["입사일"].Value);
 
-                string 내용 = null;
                 선택(목록, "1001");
-                예약 = 순서(
-                    (f => f is Form_직원_수정, f =>
-                    {
-                        필드<ComboBox>(f, "CB_재직").SelectedItem = "퇴사";
-                        필드<DateTimePicker>(f, "DTP_퇴사일").Value = DateTime.Today;
-                        클릭(f, "Button_저장하기");
-                        f.Close();
-                    }),
-                    (메시지, f => { 내용 = 메시지_내용(f); 누르기(f, DialogResult.OK); }));
-                클릭(main, "Button_직원_수정");
-                예약.확인();
+                string 내용 = 직원_수정_경고(main, f =>
+                {
+                    필드<ComboBox>(f, "CB_재직").SelectedItem = "퇴사";
+                    필드<DateTimePicker>(f, "DTP_퇴사일").Value = DateTime.Today;
+                });
 
                 Assert.Equal("퇴사일은 입사일보다 빠를 수 없습니다.", 내용);
                 Assert.Equal("재직", 읽기<Dictionary<string, C_직원>>("직원")["1001"].재직);
