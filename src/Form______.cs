@@ -249,7 +249,7 @@ namespace 연차_관리
                 var info = new Form_Main.C_직원
                 {
                     이름 = TB_이름.Text,
-                    카카오톡 = "",
+                    카카오톡 = main_Form.직원[직원번호].카카오톡,
                     부서 = 부서,
                     직급 = 직급,
                     통상임금 = TB_통상임금.Text,
@@ -259,8 +259,7 @@ namespace 연차_관리
                     퇴사일 = 퇴사일,
                     비고 = TB_비고.Text
                 };
-                // The whole record is replaced, so every field not on this form is reset. For
-                // example, 카카오톡 becomes "".
+                // The whole record is replaced; 카카오톡, which is not on this form, is carried over.
                 main_Form.직원[직원번호] = info;
             }
             else
