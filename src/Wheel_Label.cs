@@ -129,11 +129,13 @@ namespace 연차_관리
             // 만약 메시지가 WM_MOUSEWHEEL이면(휠 돌렸을 때), 부모 폼에게 알리지 않음.
             if (m.Msg == 0x20A) // WM_MOUSEWHEEL
             {
-                int wParam = m.WParam.ToInt32();
+                // In a 64-bit process the pointer-sized values can exceed the int range, so they are
+                // cut to their low 32 bits instead of ToInt32, which throws.
+                int wParam = (int)m.WParam.ToInt64();
                 // The high word of wParam is a signed delta; the short cast keeps the sign, so
                 // 0xFF88 becomes -120.
                 int delta = (short)((wParam >> 16) & 0xFFFF);
-                int lParam = m.LParam.ToInt32();
+                int lParam = (int)m.LParam.ToInt64();
                 // The pointer position arrives in screen coordinates, which can be negative on
                 // multi-monitor setups, hence the short casts before converting to client
                 // coordinates.

@@ -104,7 +104,9 @@ namespace 연차_관리.Tests
         {
             for (int i = 0; i < System.Math.Abs(횟수); i++)
             {
-                호출(label, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 횟수 > 0 ? 120 : -120));
+                // As Windows sends it: the delta in wParam's high word, zero-extended in a 64-bit process.
+                System.IntPtr wParam = new System.IntPtr((long)(uint)((횟수 > 0 ? 120 : -120) << 16));
+                호출(label, "WndProc", Message.Create(label.Handle, 0x20A, wParam, System.IntPtr.Zero));
             }
         }
 
