@@ -103,7 +103,9 @@ namespace 연차_관리
                     0, 0, bmp.Width, bmp.Height,
                     GraphicsUnit.Pixel,
                     attributes);
+                attributes.Dispose();
             }
+            bmp.Dispose();
 
             // 독립 폼에 이미지 출력
             dragForm = new Form();
@@ -136,6 +138,8 @@ namespace 연차_관리
         {
             // Closing a modeless form also disposes it.
             dragForm?.Close();
+            // The box does not dispose its image, so the half-transparent bitmap is freed here.
+            dragBox?.Image?.Dispose();
             dragForm = null;
             dragBox = null;
         }
@@ -163,8 +167,9 @@ namespace 연차_관리
             // DragEventArgs gives screen coordinates, but HitTest needs client coordinates.
             Point clientPoint = PointToClient(new Point(e.X, e.Y)); // 스크린 좌표를 클라이언트 좌표로 변환
             var hit = HitTest(clientPoint.X, clientPoint.Y); // 클라이언트 좌표에 해당하는 셀 정보 얻어오기, e.X는 스크린 좌표
-            // A drop on the header or on empty space, or with no row picked, changes nothing.
-            if (hit.RowIndex < 0 || dragRowIndex < 0) return;
+            // A drop on the header or on empty space, with no row picked, or of anything but this
+            // grid's dragged row (a file, say), changes nothing.
+            if (hit.RowIndex < 0 || dragRowIndex < 0 || e.Data.GetData(typeof(DataGridViewRow)) != Rows[dragRowIndex]) return;
 
             int dropRowIndex = hit.RowIndex;
             if (dragRowIndex == dropRowIndex) return; // 동일한 행에 드롭 시 무시

@@ -285,9 +285,13 @@ namespace 연차_관리
                 }
                 else
                 {
-                    // If the text does not parse, TryParse leaves SubTotal at 0, so the total
-                    // becomes 0 and no error is shown.
-                    double.TryParse(TB_1일당_연차소진개수.Text, out SubTotal);
+                    // Text that does not parse, such as a lone ".", is an error like an empty box.
+                    if (!double.TryParse(TB_1일당_연차소진개수.Text, out SubTotal))
+                    {
+                        Label_연차_소진_개수.Text = "연차 소진개수 오류";
+                        연차일 = -1;
+                        return;
+                    }
                 }
 
                 // Per-day usage above 1 is rejected. Values from 0 to 1 are accepted.

@@ -144,7 +144,18 @@ namespace 연차_관리
             }
 
             excelApp = new Excel.Application();
-            workbook = excelApp.Workbooks.Open(file_Name);
+            try
+            {
+                workbook = excelApp.Workbooks.Open(file_Name);
+            }
+            catch
+            {
+                // A damaged file is refused like one not made from the template, and Excel is quit.
+                MessageBox.Show("지정된 양식의 엑셀파일이 아닙니다.\r\n\r\n프로그램에서 양식을 다운받으세요.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                excelApp.Quit();
+                Marshal.ReleaseComObject(excelApp);
+                return false;
+            }
             try
             {
                 // Indexing a missing sheet name throws a COM exception, which is how a workbook

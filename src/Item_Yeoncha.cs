@@ -19,6 +19,8 @@ namespace 연차_관리
         public Item_Yeoncha()
         {
             InitializeComponent();
+            // Leaving the row straight from a child raises MouseLeave only on the child.
+            foreach (Control control in Controls) control.MouseLeave += Item_Yeoncha_MouseLeave;
         }
 
         public string 연차_ID { get; private set; }
@@ -45,6 +47,7 @@ namespace 연차_관리
                 TB_이름.Enabled = false;
                 TB_개수.Enabled = false;
                 this.Controls.Remove(Button_삭제);
+                Button_삭제.Dispose();
             }
         }
 
@@ -77,6 +80,7 @@ namespace 연차_관리
                 }
             }
             this.Form_Overlay.Close();
+            form_Img_연차.Dispose();
         }
 
         private void Form_Overlay_생성()

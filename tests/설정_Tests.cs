@@ -66,7 +66,7 @@ namespace 연차_관리.Tests
             호출(dgv, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 시작.X + 5, 시작.Y + 5, 0));
             Rectangle 끝 = dgv.GetRowDisplayRectangle(놓을_행, false);
             Point 화면 = dgv.PointToScreen(new Point(끝.X + 5, 끝.Y + 5));
-            호출(dgv, "OnDragDrop", new DragEventArgs(null, 0, 화면.X, 화면.Y, DragDropEffects.Move, DragDropEffects.Move));
+            호출(dgv, "OnDragDrop", new DragEventArgs(new DataObject(dgv.Rows[행]), 0, 화면.X, 화면.Y, DragDropEffects.Move, DragDropEffects.Move));
         }
 
         [Fact]
