@@ -58,7 +58,7 @@ namespace 연차_관리
                     {
                         // The resource name must match the embedded template's namespace path
                         // exactly, or GetManifestResourceStream returns null.
-                        string resourceName = $"연차_관리.Resources.직원_양식.{"xlsx"}";
+                        string resourceName = "연차_관리.Resources.직원_양식.xlsx";
 
                         using (Stream resourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
                         {
@@ -191,7 +191,7 @@ namespace 연차_관리
                 return false;
             }
 
-            TB_로그.AppendText($" ===================================================\r\n");
+            TB_로그.AppendText(" ===================================================\r\n");
             TB_로그.AppendText($" {DateTime.Now.ToString("hh:mm:ss")} | {Path.GetFileName(file_Name)} 파일 실행 완료\r\n");
 
             return true;
@@ -202,9 +202,9 @@ namespace 연차_관리
             data_row.Clear();
 
             TB_로그.AppendText($" {DateTime.Now.ToString("hh:mm:ss")} | 직원정보 확인 중 ...\r\n");
-            // Despite its name, true here means no problem was found; any failed check on any row
-            // sets it to false, and then nothing at all is added.
-            bool error = true;
+            // True while every check has passed; any failed check on any row sets it to false, and
+            // then nothing at all is added.
+            bool 모두_이상_없음 = true;
 
             string new_사원번호 = "";
             DateTime new_입사일 = DateTime.MinValue;
@@ -232,7 +232,7 @@ namespace 연차_관리
                     if (sheet_양식.Cells[row, 1].Value2 == null || string.IsNullOrEmpty(sheet_양식.Cells[row, 1].Value2.ToString().Trim()))
                     {
                         TB_로그.AppendText(string.Format(" {0} | {1}번 행 - 이름 누락\r\n", DateTime.Now.ToString("hh:mm:ss"), row));
-                        error = false;
+                        모두_이상_없음 = false;
                         이상_없음 = false;
                     }
 
@@ -240,20 +240,20 @@ namespace 연차_관리
                     if (sheet_양식.Cells[row, 4].Value2 == null || string.IsNullOrEmpty(sheet_양식.Cells[row, 4].Value2.ToString().Trim()))
                     {
                         TB_로그.AppendText(string.Format(" {0} | {1}번 행 - 사원번호 누락\r\n", DateTime.Now.ToString("hh:mm:ss"), row));
-                        error = false;
+                        모두_이상_없음 = false;
                         이상_없음 = false;
                     }
                     else
                     {
                         // Reused across rows, so it is only meaningful in the branch that has just
                         // assigned it.
-                        new_사원번호 = (string)sheet_양식.Cells[row, 4].Value2.ToString().Trim();
+                        new_사원번호 = sheet_양식.Cells[row, 4].Value2.ToString().Trim();
 
                         // 중복 확인
                         if (main_Form.직원.ContainsKey(new_사원번호))
                         {
                             TB_로그.AppendText(string.Format(" {0} | {1}번 행 - 사원번호 중복  (중복된 사원번호 : {2})\r\n", DateTime.Now.ToString("hh:mm:ss"), row, new_사원번호));
-                            error = false;
+                            모두_이상_없음 = false;
                             이상_없음 = false;
                         }
                     }
@@ -262,7 +262,7 @@ namespace 연차_관리
                     if (sheet_양식.Cells[row, 5].Value2 == null || string.IsNullOrEmpty(sheet_양식.Cells[row, 5].Value2.ToString().Trim()))
                     {
                         TB_로그.AppendText(string.Format(" {0} | {1}번 행 - 입사일 누락\r\n", DateTime.Now.ToString("hh:mm:ss"), row));
-                        error = false;
+                        모두_이상_없음 = false;
                         이상_없음 = false;
                     }
                     else
@@ -280,7 +280,7 @@ namespace 연차_관리
                         if (new_입사일 == DateTime.MinValue) // 날짜를 변환하지 못했을 경우
                         {
                             TB_로그.AppendText(string.Format(" {0:HH:mm:ss} | {1}번 행 - 입사일 형식 오류\r\n", DateTime.Now, row));
-                            error = false;
+                            모두_이상_없음 = false;
                             이상_없음 = false;
                         }
                     }
@@ -291,18 +291,18 @@ namespace 연차_관리
                     if (sheet_양식.Cells[row, 2].Value2 == null || string.IsNullOrEmpty(sheet_양식.Cells[row, 2].Value2.ToString().Trim()))
                     {
                         TB_로그.AppendText(string.Format(" {0} | {1}번 행 - 부서 누락\r\n", DateTime.Now.ToString("hh:mm:ss"), row));
-                        error = false;
+                        모두_이상_없음 = false;
                         이상_없음 = false;
                     }
                     else
                     {
-                        new_부서 = (string)sheet_양식.Cells[row, 2].Value2.ToString().Trim();
+                        new_부서 = sheet_양식.Cells[row, 2].Value2.ToString().Trim();
 
                         // 등록된 부서인지 확인
                         if (main_Form.조직도["부서"].ContainsKey(new_부서) == false)
                         {
                             TB_로그.AppendText(string.Format(" {0} | {1}번 행 - 미등록 부서  (미등록 부서 : {2})\r\n", DateTime.Now.ToString("hh:mm:ss"), row, new_부서));
-                            error = false;
+                            모두_이상_없음 = false;
                             이상_없음 = false;
                         }
                     }
@@ -315,18 +315,18 @@ namespace 연차_관리
                     if (sheet_양식.Cells[row, 3].Value2 == null || string.IsNullOrEmpty(sheet_양식.Cells[row, 3].Value2.ToString().Trim()))
                     {
                         TB_로그.AppendText(string.Format(" {0} | {1}번 행 - 직급 누락\r\n", DateTime.Now.ToString("hh:mm:ss"), row));
-                        error = false;
+                        모두_이상_없음 = false;
                         이상_없음 = false;
                     }
                     else
                     {
-                        new_직급 = (string)sheet_양식.Cells[row, 3].Value2.ToString().Trim();
+                        new_직급 = sheet_양식.Cells[row, 3].Value2.ToString().Trim();
 
                         // 등록된 직급인지 확인
                         if (main_Form.조직도["직급"].ContainsKey(new_직급) == false)
                         {
                             TB_로그.AppendText(string.Format(" {0} | {1}번 행 - 미등록 직급  (미등록 직급 : {2})\r\n", DateTime.Now.ToString("hh:mm:ss"), row, new_직급));
-                            error = false;
+                            모두_이상_없음 = false;
                             이상_없음 = false;
                         }
                     }
@@ -364,7 +364,7 @@ namespace 연차_관리
                     // 색상이 표시되면 (배경에 색이 표시되면 == 사원번호가 중복되었다는 의미)
                     TB_로그.AppendText($" {DateTime.Now:HH:mm:ss} | 입력한 사원번호 중에 중복된 값이 있습니다.\r\n");
 
-                    error = false;
+                    모두_이상_없음 = false;
                     // One coloured cell is enough to fail the whole import, so the scan stops at
                     // the first one.
                     break;
@@ -373,8 +373,8 @@ namespace 연차_관리
                 Marshal.ReleaseComObject(range);
             }
 
-            // Checked before error, so a sheet with no usable row reports "no data" even if other
-            // rows also failed.
+            // Checked before 모두_이상_없음, so a sheet with no usable row reports "no data" even if
+            // other rows also failed.
             if (data_row.Count == 0)
             {
                 TB_로그.AppendText($" {DateTime.Now.ToString("hh:mm:ss")} | 입력된 정보가 없습니다.\r\n");
@@ -382,7 +382,7 @@ namespace 연차_관리
                 return false;
             }
 
-            if (error)
+            if (모두_이상_없음)
             {
                 TB_로그.AppendText($" {DateTime.Now.ToString("hh:mm:ss")} | 직원정보 확인 완료\r\n");
                 return true;
@@ -413,22 +413,22 @@ namespace 연차_관리
                     row = data_row[i];
 
                     // 이름
-                    이름 = (string)(sheet_양식.Cells[row, 1].Value2?.ToString()?.Trim() ?? "");
+                    이름 = sheet_양식.Cells[row, 1].Value2?.ToString()?.Trim() ?? "";
 
                     // 사원번호
-                    사원번호 = (string)(sheet_양식.Cells[row, 4].Value2?.ToString()?.Trim() ?? "");
+                    사원번호 = sheet_양식.Cells[row, 4].Value2?.ToString()?.Trim() ?? "";
 
                     // 부서
-                    부서 = (string)(sheet_양식.Cells[row, 2].Value2?.ToString()?.Trim() ?? "");
+                    부서 = sheet_양식.Cells[row, 2].Value2?.ToString()?.Trim() ?? "";
 
                     // 직급
-                    직급 = (string)(sheet_양식.Cells[row, 3].Value2?.ToString()?.Trim() ?? "");
+                    직급 = sheet_양식.Cells[row, 3].Value2?.ToString()?.Trim() ?? "";
 
                     // 입사일
                     입사일 = DateTime.FromOADate((double)sheet_양식.Cells[row, 5].Value2).ToString("yyyy-MM-dd");
 
                     // 비고
-                    비고 = (string)(sheet_양식.Cells[row, 6].Value2?.ToString()?.Trim() ?? "");
+                    비고 = sheet_양식.Cells[row, 6].Value2?.ToString()?.Trim() ?? "";
 
                     // 담기
                     main_Form.직원[사원번호] = new C_직원
