@@ -351,8 +351,8 @@ namespace 연차_관리
 
                 // Column D of the template is expected to carry conditional formatting that
                 // colours repeated employee numbers, so DisplayFormat is read rather than
-                // Interior; -4142 is xlColorIndexNone, meaning no fill is shown.
-                if ((int)range.DisplayFormat.Interior.ColorIndex == -4142)
+                // Interior; xlColorIndexNone means no fill is shown.
+                if ((int)range.DisplayFormat.Interior.ColorIndex == (int)Excel.XlColorIndex.xlColorIndexNone)
                 {
                     // 배경에 색이 표시되지 않음(정상코드)
                 }

@@ -189,9 +189,10 @@ namespace Microsoft.Office.Interop.Excel
         public Interior Interior { get; }
     }
 
+    public enum XlColorIndex { xlColorIndexNone = -4142 }
+
     public class Interior
     {
-        private const int xlColorIndexNone = -4142;
         private const int 채우기_색 = 3;
 
         private readonly IXLWorksheet 시트;
@@ -212,7 +213,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             get
             {
-                if (셀.Value.IsBlank) return xlColorIndexNone;
+                if (셀.Value.IsBlank) return (int)XlColorIndex.xlColorIndexNone;
                 string 값 = 셀.Value.ToString();
 
                 bool 중복 = 시트.ConditionalFormats
@@ -220,7 +221,7 @@ namespace Microsoft.Office.Interop.Excel
                     .SelectMany(x => x.Ranges)
                     .Any(x => x.Contains(셀) && x.CellsUsed().Count(c => string.Equals(c.Value.ToString(), 값, System.StringComparison.OrdinalIgnoreCase)) > 1);
 
-                return 중복 ? 채우기_색 : xlColorIndexNone;
+                return 중복 ? 채우기_색 : (int)XlColorIndex.xlColorIndexNone;
             }
         }
     }
