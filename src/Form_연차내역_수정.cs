@@ -213,8 +213,7 @@ namespace 연차_관리
                         // In period mode the stored value is the total for the whole period, so it
                         // is divided back into a per-day figure. For example, 1.5 over 3 days
                         // gives 0.5.
-                        double num1 = Convert.ToDouble(value);
-                        TB_1일당_연차소진개수.Text = Convert.ToString(num1 / 경과일);
+                        TB_1일당_연차소진개수.Text = Convert.ToString(Convert.ToDouble(value) / 경과일);
                     }
                 }
 
@@ -268,7 +267,7 @@ namespace 연차_관리
         private void 연차_개수_계산()
         {
             double SubTotal = 1;
-            double caculae = 1;
+            double dayCount = 1;
 
             // The "연차" type always counts as a whole day, so the per-day box is ignored for it.
             if (CB_연차_종류.SelectedItem.ToString() == "연차")
@@ -306,8 +305,7 @@ namespace 연차_관리
             if (Check_날짜_선택.Checked)
             {
                 // In single-date mode there is only one picker, so this count is 1.
-                var controls = Panel_연차.Controls.OfType<DateTimePicker>();
-                caculae = controls.Count();
+                dayCount = Panel_연차.Controls.OfType<DateTimePicker>().Count();
             }
             else if (Check_기간_선택.Checked)
             {
@@ -327,11 +325,11 @@ namespace 연차_관리
                     // Uses .Days on the difference between the full DateTime values, so the two
                     // pickers' times of day can affect the count. The +1 makes the end day
                     // inclusive.
-                    caculae = (endDate - startDate).Days + 1;
+                    dayCount = (endDate - startDate).Days + 1;
                 }
             }
 
-            연차일 = SubTotal * caculae;
+            연차일 = SubTotal * dayCount;
             Label_연차_소진_개수.Text = $"{연차일} 개";
         }
 
@@ -364,7 +362,7 @@ namespace 연차_관리
 
             if (CB_연차_종류.SelectedIndex == -1)
             {
-                MessageBox.Show($"연차종류를 선택해주세요.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("연차종류를 선택해주세요.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -379,7 +377,7 @@ namespace 연차_관리
                     // -1 error value.
                     if (연차일 < 1)
                     {
-                        MessageBox.Show($"연차 소진 개수 오류가 발생했습니다.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("연차 소진 개수 오류가 발생했습니다.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                 }
@@ -387,7 +385,7 @@ namespace 연차_관리
                 {
                     if (연차일 < 0)
                     {
-                        MessageBox.Show($"연차 소진 개수 오류가 발생했습니다.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("연차 소진 개수 오류가 발생했습니다.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                 }
@@ -399,12 +397,12 @@ namespace 연차_관리
                     var dtp_Controls = Panel_연차.Controls.OfType<DateTimePicker>().ToList();
                     if (dtp_Controls[0].Value.Date == dtp_Controls[1].Value.Date)
                     {
-                        MessageBox.Show($"연차시작일과 연차종료일이 동일합니다.\r\n\r\n시작일과 종료일을 다르게 설정해주세요.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show("연차시작일과 연차종료일이 동일합니다.\r\n\r\n시작일과 종료일을 다르게 설정해주세요.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                 }
 
-                var Controls = Panel_연차.Controls.OfType<DateTimePicker>().ToList();
+                var dtpList = Panel_연차.Controls.OfType<DateTimePicker>().ToList();
 
                 string 연차ID = 연차_매핑[CB_연차_종류.SelectedIndex].ID;
                 string 연차종류 = CB_연차_종류.SelectedItem?.ToString() ?? "";
@@ -415,13 +413,13 @@ namespace 연차_관리
 
                 if (Check_기간_선택.Checked)
                 {
-                    연차시작일 = Controls[0].Value.ToString("yyyy-MM-dd");
-                    연차종료일 = Controls[1].Value.ToString("yyyy-MM-dd");
+                    연차시작일 = dtpList[0].Value.ToString("yyyy-MM-dd");
+                    연차종료일 = dtpList[1].Value.ToString("yyyy-MM-dd");
                 }
                 else
                 {
-                    연차시작일 = Controls[0].Value.ToString("yyyy-MM-dd");
-                    연차종료일 = Controls[0].Value.ToString("yyyy-MM-dd");
+                    연차시작일 = dtpList[0].Value.ToString("yyyy-MM-dd");
+                    연차종료일 = dtpList[0].Value.ToString("yyyy-MM-dd");
                 }
 
                 신청서.연차종류 = 연차종류;
