@@ -120,7 +120,7 @@ namespace 연차_관리
             dragBox.Image = transparentBmp;
             // The box has a fixed size of 140 by 22 pixels, so only that top-left part of the
             // captured row shows, whatever the row's real width.
-            dragBox.Size = new Size(140, (22 * 1));
+            dragBox.Size = new Size(140, 22);
 
             // The 20 pixel offset to the right must match the one in dgv_DragOver, or the image
             // would jump once the drag starts.

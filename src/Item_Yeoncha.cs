@@ -105,8 +105,7 @@ namespace 연차_관리
             // disposal, so its handlers receive a disposed sender.
             연차_item_삭제?.Invoke(this, EventArgs.Empty);
 
-            Control control = this.Parent;
-            control.Controls.Remove(this);
+            this.Parent.Controls.Remove(this);
             this.Dispose();
 
             연차_item_정렬?.Invoke(this, EventArgs.Empty);

@@ -33,11 +33,11 @@ namespace 연차_관리
 
             // Names containing "Cnt" are counts shown with "개". Cnt_입사_1년미만_max ranges 0–11 and
             // the others 0–30. A value already outside its range does not respond to the wheel.
-            if (this.Name.ToString().Contains("Cnt"))
+            if (this.Name.Contains("Cnt"))
             {
                 if (int.TryParse(numericString, out int number))
                 {
-                    if (this.Name.ToString() == "Cnt_입사_1년미만_max")
+                    if (this.Name == "Cnt_입사_1년미만_max")
                     {
                         if (number >= 0 && number <= 11)
                         {
